@@ -25,7 +25,7 @@ public class KeepCameraAtAspectRatio : MonoBehaviour {
         float aspectRatio = 16f / 9f;
         // Window aspect divided by 16:9. A 4:3 window gives 1.333 / 1.778 = 0.75, so the view is
         // 0.75 tall with 0.125 bars above and below.
-        float windowaspect = (float)Screen.width / (float)Screen.height / aspectRatio;
+        float windowaspect = (float)Screen.width / Screen.height / aspectRatio;
 
         if(windowaspect < 1) {
             Rect rect = cam.rect;
